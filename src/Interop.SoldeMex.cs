@@ -28,4 +28,17 @@ namespace AxSoldeMex
     public delegate void _IDCTInforTreeWindowEvents_LButtonClickEventHandler(object sender, _IDCTInforTreeWindowEvents_LButtonClickEvent e);
     public delegate void _IDCTInforTreeWindowEvents_LButtonDblClickEventHandler(object sender, _IDCTInforTreeWindowEvents_LButtonDblClickEvent e);
     public delegate void _IDCTInforTreeWindowEvents_RButtonClickEventHandler(object sender, _IDCTInforTreeWindowEvents_RButtonClickEvent e);
+    public class _IDCT3DWindowEvents_MouseMoveEvent { }
+    public class _IDCT3DWindowEvents_MouseWheelEvent { }
+    public class _IDCT3DWindowEvents_ObjectActionEvent { }
+    public class _IDCT3DWindowEvents_RButtonDblClkEvent { }
+    public class _IDCT3DWindowEvents_RButtonDownEvent { }
+    public class _IDCT3DWindowEvents_RButtonUpEvent { }
+    public class _IDCT3DWindowEvents_ReceiveStringEvent { }
+    public class _IDCT3DWindowEvents_ResPackingEvent { }
+    public class _IDCT3DWindowEvents_SceneRouteOverEvent { }
+    public class _IDCT3DWindowEvents_TerrainRouteOverEvent { }
+    public class _IDCTInforTreeWindowEvents_LButtonClickEvent { }
+    public class _IDCTInforTreeWindowEvents_LButtonDblClickEvent { }
+    public class _IDCTInforTreeWindowEvents_RButtonClickEvent { }
 }
